@@ -28,9 +28,18 @@ namespace ZaldeLix
             Console.WriteLine("\n\nThis program will calculate the area and perimeter of a rectangle.");
             Console.WriteLine("All you need to do is enter the rectangle's height and width.\n\n");
             Console.Write("Please enter the rectangle's height in inches: ");
-            double height = Convert.ToDouble(Console.ReadLine());
+            // End of input counts as 0, so these loops cannot spin without input.
+            double height;
+            while (!double.TryParse(Console.ReadLine() ?? "0", out height))
+            {
+                Console.Write("That is not a number. Please enter the rectangle's height in inches: ");
+            }
             Console.Write("Please enter the rectangle's width in inches: ");
-            double width = Convert.ToDouble(Console.ReadLine());
+            double width;
+            while (!double.TryParse(Console.ReadLine() ?? "0", out width))
+            {
+                Console.Write("That is not a number. Please enter the rectangle's width in inches: ");
+            }
             GetArea(height, width);
             GetPerimeter(height, width);
 

@@ -7,8 +7,10 @@ namespace ZaldeLix
 {
     public class RectangleTests
     {
-        [Fact]
-        public void PrintsHeaderAndAreaAndPerimeter()
+        [Theory]
+        [InlineData("3\n4.55\n")]
+        [InlineData("abc\n\n3\nx\n4.55\n")]
+        public void PrintsHeaderAndAreaAndPerimeter(string input)
         {
             var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "Rectangle.dll"))
             {
@@ -18,8 +20,7 @@ namespace ZaldeLix
             };
             using (Process program = Process.Start(start))
             {
-                program.StandardInput.WriteLine("3");
-                program.StandardInput.WriteLine("4.55");
+                program.StandardInput.Write(input);
                 program.StandardInput.Close();
                 program.BeginErrorReadLine();
                 string output = program.StandardOutput.ReadToEnd();
